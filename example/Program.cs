@@ -1,0 +1,2 @@
+var builder = new Game1.NTStringBuilder();
+System.Console.WriteLine(builder);

@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace.EditorUI.Window
+{
+    internal abstract class AbsMeshEditor
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace.Graphics
+{
+    internal abstract class AbsDraw
+    {
+    }
+}

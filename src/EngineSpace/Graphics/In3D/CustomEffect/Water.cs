@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace.Graphics.In3D.CustomEffect
+{
+    internal class Water
+    {
+    }
+}

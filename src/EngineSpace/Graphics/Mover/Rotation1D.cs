@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace.Graphics.Mover
+{
+    internal class Rotation1D
+    {
+    }
+}

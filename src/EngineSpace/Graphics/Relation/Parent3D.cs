@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace.Graphics.Relation
+{
+    internal class Parent3D
+    {
+    }
+}

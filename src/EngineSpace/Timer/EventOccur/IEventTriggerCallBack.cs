@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace.Timer.EventOccur
+{
+    internal interface IEventTriggerCallBack
+    {
+    }
+}

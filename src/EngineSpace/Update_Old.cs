@@ -1,0 +1,6 @@
+namespace Game1.EngineSpace
+{
+    internal class Update_Old
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Game1.Lumberjack.Data.Room.Obj
+{
+    internal abstract class AbsGenerated
+    {
+    }
+}
